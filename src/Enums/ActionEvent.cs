@@ -7,7 +7,7 @@ public enum ActionEvent
 {
     List = 0,
     View = 1 << 1 | 1,
-    Read = 1 << 2 | 1 << 1 | 1,
+    Read = 1 << 2 | View,
     Modify = 1 << 4 | 1,
     Delete = 1 << 6,
     Others = 1 << 7
