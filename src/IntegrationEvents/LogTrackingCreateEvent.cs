@@ -1,4 +1,3 @@
-using Convey.CQRS.Events;
 using Convey.MessageBrokers;
 using GALREVAN.Framework.Logging.Models.Enums;
 using GALREVAN.Framework.Messaging;
